@@ -1,0 +1,5 @@
+namespace Ixtetor.Payment.Admin.Web.Localization;
+
+public class PaymentAdminResource
+{
+}
